@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.SprayCuring
+{
+    public class SprayCuringRemoteServiceConsts
+    {
+        public const string RemoteServiceName = "SprayCuring";
+    }
+}

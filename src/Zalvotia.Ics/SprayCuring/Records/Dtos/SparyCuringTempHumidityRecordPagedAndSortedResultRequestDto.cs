@@ -1,0 +1,20 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.SprayCuring.Records.Dtos
+{
+    public class SparyCuringTempHumidityRecordPagedAndSortedResultRequestDto: PagedAndSortedResultRequestDto
+    {
+        public string DeviceNo { get; set; }
+
+        public DateTime BeginDate { get; set; }
+
+        public DateTime EndDate { get; set; }
+
+        public DateTime? StartTime { get; set; }
+
+        public DateTime? EndTime { get; set; }
+
+        public Guid? ClientId { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Zalvotia.Ics.SprayCuring.Reports.Dtos
+{
+    [Serializable]
+    public class NodeTimeRecordDto
+    {
+        public string Node { get; set; }
+
+        public string NodeName { get; set; }
+
+        public int WorkTime { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace Zalvotia.Ics.SprayCuring.Reports.Dtos
+{
+    [Serializable]
+    public class TempHumidityRecordDto
+    {
+        public DateTime Time { get; set; }
+
+        public double Temperature { get; set; }
+
+        public double Humidity { get; set; }
+    }
+}

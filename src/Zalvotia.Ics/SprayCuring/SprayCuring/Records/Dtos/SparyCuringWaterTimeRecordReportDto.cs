@@ -1,0 +1,12 @@
+using System;
+
+namespace Zalvotia.Ics.SprayCuring.Records.Dtos
+{
+    [Serializable]
+    public class SparyCuringWaterTimeRecordReportDto
+    {
+        public DateTime RecordTime { get; set; }
+
+        public int WorkTime { get; set; }
+    }
+}
