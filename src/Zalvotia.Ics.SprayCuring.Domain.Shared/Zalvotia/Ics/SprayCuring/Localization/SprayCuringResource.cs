@@ -1,0 +1,10 @@
+using Volo.Abp.Localization;
+
+namespace Zalvotia.Ics.SprayCuring.Localization
+{
+    [LocalizationResourceName("SprayCuring")]
+    public class SprayCuringResource
+    {
+
+    }
+}
