@@ -1,13 +1,17 @@
-using Zalvotia.Ics.SprayCuring.Clients.Dtos;
 using System;
-using System.Collections.Generic;
+using Volo.Abp.Application.Dtos;
 
 namespace Zalvotia.Ics.SprayCuring.Clients.Etos
 {
     [Serializable]
-    public class SprayCuringClientRuleRuleSettingEto
+    public class SprayCuringClientRuleEto: FullAuditedEntityDto<Guid>
     {
-        public Guid ClientId { get; set;}
-        public List<CreateUpdateSprayCuringClientRuleDto> Records { get;set;}
+        public Guid ClientId { get; set; }
+
+        public double Temperature { get; set; }
+
+        public double WorkTime { get; set; }
+
+        public double WaitTime { get; set; }
     }
 }
