@@ -11,10 +11,10 @@ public class SprayCuringPermissionDefinitionProvider : PermissionDefinitionProvi
     {
         var checker = new SprayCuringEnableSimpleStateChecker();
 
-        var module = context.GetGroup(SprayCuringPermissions.GroupName);
-        foreach (var per in module.GetPermissionsWithChildren())
+        var sprayCuringGroup = context.GetGroup(SprayCuringPermissions.GroupName);
+        foreach (var permission in sprayCuringGroup.GetPermissionsWithChildren())
         {
-            per.StateCheckers.Add(checker);
+            permission.StateCheckers.Add(checker);
         }
 
     }
@@ -24,15 +24,15 @@ public class SprayCuringPermissionDefinitionProvider : PermissionDefinitionProvi
         var sprayCuringGroup = context.AddGroup(SprayCuringPermissions.GroupName, L("Permission:SprayCuring"));
         sprayCuringGroup.AddPermission(SprayCuringPermissions.Home.Default, L("Permission:Home"));
 
-        var sparyCuringClientPermission = sprayCuringGroup.AddPermission(SprayCuringPermissions.SprayCuringClient.Default, L("Permission:SprayCuringClient"));
-        sparyCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Create, L("Permission:Create"));
-        sparyCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Update, L("Permission:Update"));
-        sparyCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Delete, L("Permission:Delete"));
+        var sprayCuringClientPermission = sprayCuringGroup.AddPermission(SprayCuringPermissions.SprayCuringClient.Default, L("Permission:SprayCuringClient"));
+        sprayCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Create, L("Permission:Create"));
+        sprayCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Update, L("Permission:Update"));
+        sprayCuringClientPermission.AddChild(SprayCuringPermissions.SprayCuringClient.Delete, L("Permission:Delete"));
 
-        var sparyCuringClientNodePermission = sprayCuringGroup.AddPermission(SprayCuringPermissions.SprayCuringClientNode.Default, L("Permission:SprayCuringClientNode"));
-        sparyCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Create, L("Permission:Create"));
-        sparyCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Update, L("Permission:Update"));
-        sparyCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Delete, L("Permission:Delete"));
+        var sprayCuringClientNodePermission = sprayCuringGroup.AddPermission(SprayCuringPermissions.SprayCuringClientNode.Default, L("Permission:SprayCuringClientNode"));
+        sprayCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Create, L("Permission:Create"));
+        sprayCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Update, L("Permission:Update"));
+        sprayCuringClientNodePermission.AddChild(SprayCuringPermissions.SprayCuringClientNode.Delete, L("Permission:Delete"));
 
         var sprayCuringTempHumidityClientPermission = sprayCuringGroup.AddPermission(SprayCuringPermissions.SprayCuringTempHumidityClient.Default, L("Permission:SprayCuringTempHumidityClient"));
         sprayCuringTempHumidityClientPermission.AddChild(SprayCuringPermissions.SprayCuringTempHumidityClient.Create, L("Permission:Create"));
